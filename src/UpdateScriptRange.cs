@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Dorravel.Workspace.Abstractions.Core;
-using Dorravel.Workspace.App.OrganizationManager.Extensions;
 
 namespace Dorravel.Workspace.App.OrganizationManager;
 
